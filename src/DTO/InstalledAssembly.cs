@@ -1,0 +1,11 @@
+using System;
+
+namespace ProductTracker.DTO
+{
+    public class InstalledAssembly
+    {
+        public string Name { get; set; }
+        public string Version { get; set; }
+        public Boolean Main { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ProductVersionDTO.DTO
+{
+    public class LicenseActivationDTO
+    {
+        public string ActivatedLicenseText { get; set; }
+    }
+}
