@@ -1,0 +1,6 @@
+namespace ProductTracker.Models
+{
+    public class User
+    {
+    }
+}
